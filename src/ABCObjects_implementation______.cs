@@ -134,6 +134,11 @@ namespace main
   public class main
   {
     public static bool Initialized;
+    public static void Main()
+    {
+      EnsureInitialized();
+      RunDemo();
+    }
     public static void RunDemo()
     {
       GraphABC.GraphABC.SetConsoleIO();
