@@ -31,15 +31,15 @@ namespace ABCObjects_implementation______
         r.Y = 0;
       if (!(r.Height > 0))
         r.Height = 1;
-      System.Drawing.Rectangle a, b;
+      System.Drawing.Rectangle bufferRegion, scratchRegion;
       var bufferBitmap = GraphABC.GraphABC.GraphBufferBitmap();
-      a = new System.Drawing.Rectangle(r.Left, r.Top, r.Right - r.Left, r.Bottom - r.Top);
-      // This is the same size as a, but placed at the origin of the scratch bitmap.
-      b = new System.Drawing.Rectangle(0, 0, r.Right - r.Left, r.Bottom - r.Top);
-      var view = GraphABCHelper.GraphABCHelper.GetView(tempbmp, b);
+      bufferRegion = new System.Drawing.Rectangle(r.Left, r.Top, r.Right - r.Left, r.Bottom - r.Top);
+      // This is the same size as bufferRegion, but placed at the origin of the scratch bitmap.
+      scratchRegion = new System.Drawing.Rectangle(0, 0, r.Right - r.Left, r.Bottom - r.Top);
+      var view = GraphABCHelper.GraphABCHelper.GetView(tempbmp, scratchRegion);
       var graphics = System.Drawing.Graphics.FromImage(view);
       graphics.SmoothingMode = GraphABC.GraphABC.GraphWindowGraphics().SmoothingMode;
-      var bufferView = GraphABCHelper.GraphABCHelper.GetView(bufferBitmap, a);
+      var bufferView = GraphABCHelper.GraphABCHelper.GetView(bufferBitmap, bufferRegion);
       // The background is copied from the graphics buffer first, so objects are drawn over the
       // current picture rather than over stale contents of tempbmp.
       graphics.DrawImageUnscaled(bufferView, 0, 0);
