@@ -17,7 +17,6 @@ namespace ABCObjects_implementation______
     public static System.Drawing.Bitmap tempbmp;
     public static void drawRect(System.Drawing.Rectangle r)
     {
-      var canDraw = true;
       // The graphics lock is held for the whole copy, draw and copy-back sequence, and is released
       // only at the end.
       GraphABC.GraphABC.LockGraphics();
@@ -49,7 +48,7 @@ namespace ABCObjects_implementation______
         var last = ObjectList.Count - 1;
         for (var i = 0; i <= last; i++) {
           var obj = (ABCObjects.ObjectABC)ObjectList[i];
-          if ((obj.Visible) && (canDraw) && (obj.IntersectRect(r)))
+          if ((obj.Visible) && (obj.IntersectRect(r)))
             obj.Draw(obj.Left - r.Left, obj.Top - r.Top, graphics);
         }
       }
@@ -57,7 +56,7 @@ namespace ABCObjects_implementation______
         var last = UiObjectList.Count - 1;
         for (var i = 0; i <= last; i++) {
           var obj = (ABCObjects.ObjectABC)UiObjectList[i];
-          if ((obj.Visible) && (canDraw) && (obj.IntersectRect(r)))
+          if ((obj.Visible) && (obj.IntersectRect(r)))
             obj.Draw(obj.Left - r.Left, obj.Top - r.Top, graphics);
         }
       }
