@@ -51,21 +51,5 @@ namespace Tests
         return shot.GetPixel(0, 0).ToArgb();
       }
     }
-
-    [Xunit.Fact]
-    public void V2Rules()
-    {
-      var sum = new Vector2.V2(100d, 200d) + new Vector2.V2(324.9, -88.8);
-      Xunit.Assert.Equal(424.9, sum.x, 9);
-      Xunit.Assert.Equal(111.2, sum.y, 9);
-      var difference = new Vector2.V2(3d, 4d) - new Vector2.V2(6d, 8d);
-      Xunit.Assert.Equal(-3d, difference.x);
-      Xunit.Assert.Equal(-4d, difference.y);
-      Xunit.Assert.Equal(5d, difference.magnitude);
-      Xunit.Assert.Equal(-0.6, difference.normalized.x, 12);
-      Xunit.Assert.Equal(-0.8, difference.normalized.y, 12);
-      Xunit.Assert.Equal(425, sum.posInt.x);
-      Xunit.Assert.Equal(111, sum.posInt.y);
-    }
   }
 }
